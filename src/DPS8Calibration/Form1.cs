@@ -1,0 +1,960 @@
+using System;
+using System.Drawing;
+using System.Windows.Forms;
+
+
+using CyUSB;
+
+namespace DPS8Calibration
+{
+    public partial class frmMain : System.Windows.Forms.Form
+    {
+        CyUSBDevice loopDevice;
+        USBDeviceList usbDevices;
+        CyBulkEndPoint inEndpoint, outEndpoint;
+        byte[] outData = new byte[XFERSIZE], inData = new byte[XFERSIZE];
+        bool bRunning;
+        long outCount, inCount;
+
+        const int XFERSIZE = 256;
+
+        public frmMain()
+        {
+            InitializeComponent();
+            Board_Initial();
+        }
+
+        private void Form1_Load(object sender, System.EventArgs e)
+        {
+           
+        }
+
+        private void Form1_FormClosing(object sender, System.Windows.Forms.FormClosingEventArgs e)
+        {
+            Board_Uninitial();
+        }
+
+        private void btnDPS_01_Switch_Click(object sender, EventArgs e)
+        {
+            Button btn = (Button)sender;
+            btn.Enabled = false;
+
+            if (btn.Text == "On")
+            {
+                if (false == CalIO_Set(IO_Relay._IO_Relay_DPS_1, true))
+                {
+                    btn.Enabled = true;
+                    return;
+                }
+
+                btn.ForeColor = Color.Red;
+                btn.Text = "Off";
+            }
+            else
+            {
+                if (false == CalIO_Set(IO_Relay._IO_Relay_DPS_1, false))
+                {
+                    btn.Enabled = true;
+                    return;
+                }
+
+                btn.ForeColor = Color.Black;
+                btn.Text = "On";
+            }
+
+            btn.Enabled = true;
+        }
+
+        private void btnDPS_02_Switch_Click(object sender, EventArgs e)
+        {
+            Button btn = (Button)sender;
+            btn.Enabled = false;
+
+            if (btn.Text == "On")
+            {
+                if (false == CalIO_Set(IO_Relay._IO_Relay_DPS_2, true))
+                {
+                    btn.Enabled = true;
+                    return;
+                }
+
+                btn.ForeColor = Color.Red;
+                btn.Text = "Off";
+            }
+            else
+            {
+                if (false == CalIO_Set(IO_Relay._IO_Relay_DPS_2, false))
+                {
+                    btn.Enabled = true;
+                    return;
+                }
+
+                btn.ForeColor = Color.Black;
+                btn.Text = "On";
+            }
+
+            btn.Enabled = true;
+        }
+
+        private void btnDPS_03_Switch_Click(object sender, EventArgs e)
+        {
+            Button btn = (Button)sender;
+            btn.Enabled = false;
+
+            if (btn.Text == "On")
+            {
+                if (false == CalIO_Set(IO_Relay._IO_Relay_DPS_3, true))
+                {
+                    btn.Enabled = true;
+                    return;
+                }
+
+                btn.ForeColor = Color.Red;
+                btn.Text = "Off";
+            }
+            else
+            {
+                if (false == CalIO_Set(IO_Relay._IO_Relay_DPS_3, false))
+                {
+                    btn.Enabled = true;
+                    return;
+                }
+
+                btn.ForeColor = Color.Black;
+                btn.Text = "On";
+            }
+
+            btn.Enabled = true;
+        }
+
+        private void btnDPS_04_Switch_Click(object sender, EventArgs e)
+        {
+            Button btn = (Button)sender;
+            btn.Enabled = false;
+
+            if (btn.Text == "On")
+            {
+                if (false == CalIO_Set(IO_Relay._IO_Relay_DPS_4, true))
+                {
+                    btn.Enabled = true;
+                    return;
+                }
+                btn.ForeColor = Color.Red;
+                btn.Text = "Off";
+            }
+            else
+            {
+                if (false == CalIO_Set(IO_Relay._IO_Relay_DPS_4, false))
+                {
+                    btn.Enabled = true;
+                    return;
+                }
+
+                btn.ForeColor = Color.Black;
+                btn.Text = "On";
+            }
+
+            btn.Enabled = true;
+        }
+
+        private void btnDPS_05_Switch_Click(object sender, EventArgs e)
+        {
+            Button btn = (Button)sender;
+            btn.Enabled = false;
+
+            if (btn.Text == "On")
+            {
+                if (false == CalIO_Set(IO_Relay._IO_Relay_DPS_5, true))
+                {
+                    btn.Enabled = true;
+                    return;
+                }
+
+                btn.ForeColor = Color.Red;
+                btn.Text = "Off";
+            }
+            else
+            {
+                if (false == CalIO_Set(IO_Relay._IO_Relay_DPS_5, false))
+                {
+                    btn.Enabled = true;
+                    return;
+                }
+
+                btn.ForeColor = Color.Black;
+                btn.Text = "On";
+            }
+
+            btn.Enabled = true;
+        }
+
+        private void btnDPS_06_Switch_Click(object sender, EventArgs e)
+        {
+            Button btn = (Button)sender;
+            btn.Enabled = false;
+
+            if (btn.Text == "On")
+            {
+                if (false == CalIO_Set(IO_Relay._IO_Relay_DPS_6, true))
+                {
+                    btn.Enabled = true;
+                    return;
+                }
+                btn.ForeColor = Color.Red;
+                btn.Text = "Off";
+            }
+            else
+            {
+                if (false == CalIO_Set(IO_Relay._IO_Relay_DPS_6, false))
+                {
+                    btn.Enabled = true;
+                    return;
+                }
+
+                btn.ForeColor = Color.Black;
+                btn.Text = "On";
+            }
+
+            btn.Enabled = true;
+        }
+
+        private void btnDPS_07_Switch_Click(object sender, EventArgs e)
+        {
+            Button btn = (Button)sender;
+            btn.Enabled = false;
+
+            if (btn.Text == "On")
+            {
+                if (false == CalIO_Set(IO_Relay._IO_Relay_DPS_7, true))
+                {
+                    btn.Enabled = true;
+                    return;
+                }
+                btn.ForeColor = Color.Red;
+                btn.Text = "Off";
+            }
+            else
+            {
+                if (false == CalIO_Set(IO_Relay._IO_Relay_DPS_7, false))
+                {
+                    btn.Enabled = true;
+                    return;
+                }
+
+                btn.ForeColor = Color.Black;
+                btn.Text = "On";
+            }
+
+            btn.Enabled = true;
+        }
+
+        private void btnDPS_08_Switch_Click(object sender, EventArgs e)
+        {
+            Button btn = (Button)sender;
+            btn.Enabled = false;
+
+            if (btn.Text == "On")
+            {
+                if (false == CalIO_Set(IO_Relay._IO_Relay_DPS_8, true))
+                {
+                    btn.Enabled = true;
+                    return;
+                }
+                btn.ForeColor = Color.Red;
+                btn.Text = "Off";
+            }
+            else
+            {
+                if (false == CalIO_Set(IO_Relay._IO_Relay_DPS_8, false))
+                {
+                    btn.Enabled = true;
+                    return;
+                }
+
+                btn.ForeColor = Color.Black;
+                btn.Text = "On";
+            }
+
+            btn.Enabled = true;
+        }
+
+        private void btnRes_0P5R_Switch_Click(object sender, EventArgs e)
+        {
+            Button btn = (Button)sender;
+            btn.Enabled = false;
+
+            if (btn.Text == "On")
+            {
+                if (false == CalIO_Set(IO_Relay._IO_Relay_0P5R, true))
+                {
+                    btn.Enabled = true;
+                    return;
+                }
+                btn.ForeColor = Color.Red;
+                btn.Text = "Off";
+            }
+            else
+            {
+                if (false == CalIO_Set(IO_Relay._IO_Relay_0P5R, false))
+                {
+                    btn.Enabled = true;
+                    return;
+                }
+
+                btn.ForeColor = Color.Black;
+                btn.Text = "On";
+            }
+
+            btn.Enabled = true;
+        }
+
+        private void btnRes_49P9R_Switch_Click(object sender, EventArgs e)
+        {
+            Button btn = (Button)sender;
+            btn.Enabled = false;
+
+            if (btn.Text == "On")
+            {
+                if (false == CalIO_Set(IO_Relay._IO_Relay_49P9R, true))
+                {
+                    btn.Enabled = true;
+                    return;
+                }
+
+                btn.ForeColor = Color.Red;
+                btn.Text = "Off";
+            }
+            else
+            {
+                if (false == CalIO_Set(IO_Relay._IO_Relay_49P9R, false))
+                {
+                    btn.Enabled = true;
+                    return;
+                }
+                 
+                btn.ForeColor = Color.Black;
+                btn.Text = "On";
+            }
+
+            btn.Enabled = true;
+        }      
+
+        private void btnRes_4P99K_Switch_Click(object sender, EventArgs e)
+        {
+            Button btn = (Button)sender;
+            btn.Enabled = false;
+
+            if (btn.Text == "On")
+            {
+                if (false == CalIO_Set(IO_Relay._IO_Relay_4P99K, true))
+                {
+                    btn.Enabled = true;
+                    return;
+                }
+
+                btn.ForeColor = Color.Red;
+                btn.Text = "Off";
+            }
+            else
+            {
+                if (false == CalIO_Set(IO_Relay._IO_Relay_4P99K, false))
+                {
+                    btn.Enabled = true;
+                    return;
+                }
+
+                btn.ForeColor = Color.Black;
+                btn.Text = "On";
+            }
+
+            btn.Enabled = true;
+        }
+
+        private void btnRes_49P9K_Switch_Click(object sender, EventArgs e)
+        {
+            Button btn = (Button)sender;
+            btn.Enabled = false;
+
+            if (btn.Text == "On")
+            {
+                if (false == CalIO_Set(IO_Relay._IO_Relay_49P9K, true))
+                {
+                    btn.Enabled = true;
+                    return;
+                }
+
+                btn.ForeColor = Color.Red;
+                btn.Text = "Off";
+            }
+            else
+            {
+                if (false == CalIO_Set(IO_Relay._IO_Relay_49P9K, false))
+                {
+                    btn.Enabled = true;
+                    return;
+                }
+
+                btn.ForeColor = Color.Black;
+                btn.Text = "On";
+            }
+
+            btn.Enabled = true;
+        }    
+
+        private void btnRes_0P5RX4_Switch_Click(object sender, EventArgs e)
+        {
+            Button btn = (Button)sender;
+            btn.Enabled = false;
+
+            if (btn.Text == "On")
+            {
+                if (false == CalIO_Set(IO_Relay._IO_Relay_0P5RX4, true))
+                {
+                    btn.Enabled = true;
+                    return;
+                }
+
+                btn.ForeColor = Color.Red;
+                btn.Text = "Off";
+            }
+            else
+            {
+                if (false == CalIO_Set(IO_Relay._IO_Relay_0P5RX4, false))
+                {
+                    btn.Enabled = true;
+                    return;
+                }
+
+                btn.ForeColor = Color.Black;
+                btn.Text = "On";
+            }
+
+            btn.Enabled = true;
+        }
+
+        private void btnGetCurrentRelayStatus_Click(object sender, EventArgs e)
+        {
+            Button btn = (Button)sender;
+            btn.Enabled = false;
+
+            uint value;
+
+            if (false == RegisterRead(0x0038, out value))
+            {
+                Console.WriteLine("Read current relay status fail");
+                btn.Enabled = true;
+                return;
+            }
+
+            lblText.Text = "EXIO_0 = 0x" + value.ToString("x");
+
+            if (0 == (value & 0x01))
+            {
+                btnDPS_01_Switch.ForeColor = Color.Black;
+                btnDPS_01_Switch.Text = "On";
+            }
+            else
+            {
+                btnDPS_01_Switch.ForeColor = Color.Red;
+                btnDPS_01_Switch.Text = "Off";
+            }
+
+            if (0 == (value & 0x02))
+            {
+                btnDPS_02_Switch.ForeColor = Color.Black;
+                btnDPS_02_Switch.Text = "On";
+            }
+            else
+            {
+                btnDPS_02_Switch.ForeColor = Color.Red;
+                btnDPS_02_Switch.Text = "Off";
+            }
+
+            if (0 == (value & 0x04))
+            {
+                btnDPS_03_Switch.ForeColor = Color.Black;
+                btnDPS_03_Switch.Text = "On";
+            }
+            else
+            {
+                btnDPS_03_Switch.ForeColor = Color.Red;
+                btnDPS_03_Switch.Text = "Off";
+            }
+
+            if (0 == (value & 0x08))
+            {
+                btnDPS_04_Switch.ForeColor = Color.Black;
+                btnDPS_04_Switch.Text = "On";
+            }
+            else
+            {
+                btnDPS_04_Switch.ForeColor = Color.Red;
+                btnDPS_04_Switch.Text = "Off";
+            }
+
+            if (0 == (value & 0x10))
+            {
+                btnDPS_05_Switch.ForeColor = Color.Black;
+                btnDPS_05_Switch.Text = "On";
+            }
+            else
+            {
+                btnDPS_05_Switch.ForeColor = Color.Red;
+                btnDPS_05_Switch.Text = "Off";
+            }
+
+            if (0 == (value & 0x20))
+            {
+                btnDPS_06_Switch.ForeColor = Color.Black;
+                btnDPS_06_Switch.Text = "On";
+            }
+            else
+            {
+                btnDPS_06_Switch.ForeColor = Color.Red;
+                btnDPS_06_Switch.Text = "Off";
+            }
+
+            if (0 == (value & 0x40))
+            {
+                btnDPS_07_Switch.ForeColor = Color.Black;
+                btnDPS_07_Switch.Text = "On";
+            }
+            else
+            {
+                btnDPS_07_Switch.ForeColor = Color.Red;
+                btnDPS_07_Switch.Text = "Off";
+            }
+
+            if (0 == (value & 0x80))
+            {
+                btnDPS_08_Switch.ForeColor = Color.Black;
+                btnDPS_08_Switch.Text = "On";
+            }
+            else
+            {
+                btnDPS_08_Switch.ForeColor = Color.Red;
+                btnDPS_08_Switch.Text = "Off";
+            }
+
+            if (0 == (value & 0x10000))
+            {
+                btnRes_0P5R_Switch.ForeColor = Color.Black;
+                btnRes_0P5R_Switch.Text = "On";
+            }
+            else
+            {
+                btnRes_0P5R_Switch.ForeColor = Color.Red;
+                btnRes_0P5R_Switch.Text = "Off";
+            }
+
+            if (0 == (value & 0x20000))
+            {
+                btnRes_49P9R_Switch.ForeColor = Color.Black;
+                btnRes_49P9R_Switch.Text = "On";
+            }
+            else
+            {
+                btnRes_49P9R_Switch.ForeColor = Color.Red;
+                btnRes_49P9R_Switch.Text = "Off";
+            }
+
+            if (0 == (value & 0x40000))
+            {
+                btnRes_4P99K_Switch.ForeColor = Color.Black;
+                btnRes_4P99K_Switch.Text = "On";
+            }
+            else
+            {
+                btnRes_4P99K_Switch.ForeColor = Color.Red;
+                btnRes_4P99K_Switch.Text = "Off";
+            }
+
+            if (0 == (value & 0x80000))
+            {
+                btnRes_49P9K_Switch.ForeColor = Color.Black;
+                btnRes_49P9K_Switch.Text = "On";
+            }
+            else
+            {
+                btnRes_49P9K_Switch.ForeColor = Color.Red;
+                btnRes_49P9K_Switch.Text = "Off";
+            }
+
+            if (0 == (value & 0x100000))
+            {
+                btnRes_0P5RX4_Switch.ForeColor = Color.Black;
+                btnRes_0P5RX4_Switch.Text = "On";
+            }
+            else
+            {
+                btnRes_0P5RX4_Switch.ForeColor = Color.Red;
+                btnRes_0P5RX4_Switch.Text = "Off";
+            }
+
+            btn.Enabled = true;
+        }                
+
+        private void btnGetBoardInfor_Click(object sender, EventArgs e)
+        {
+            Button btn = (Button)sender;
+            btn.Enabled = false;
+
+            uint value;
+
+            if (false == RegisterRead(0x0000, out value))
+            {
+                Console.WriteLine("Read board build date fail");
+            }
+            else
+            {
+                tbxBuildDate.Text = value.ToString("x");
+            }
+
+            if (false == RegisterRead(0x0004, out value))
+            {
+                Console.WriteLine("Read board version fail");
+            }
+            else
+            {
+                tbxVersion.Text = value.ToString("x");
+            }
+
+            btn.Enabled = true;
+        }
+        
+        private void setDevice()
+        {
+            loopDevice = usbDevices[0x04B4, 0x8004] as CyUSBDevice;
+
+            gbxBoardInformation.Enabled = ((loopDevice != null) ? true : false);
+            gbxRelayCtrl.Enabled = ((loopDevice != null) ? true : false);
+
+            if (loopDevice != null)
+                this.Text = loopDevice.FriendlyName;
+            else
+                this.Text = "DPS8 Calibration - no board";
+
+            if (loopDevice != null)
+            {
+                // For accessing the end points directly 
+                outEndpoint = loopDevice.EndPointOf(0x02) as CyBulkEndPoint;
+                inEndpoint = loopDevice.EndPointOf(0x86) as CyBulkEndPoint;
+
+                if (outEndpoint != null)
+                    outEndpoint.TimeOut = 1000;
+
+                if (inEndpoint != null)
+                    inEndpoint.TimeOut = 1000;
+            }
+        }
+        
+        private void usbDevices_DeviceRemoved(object sender, EventArgs e)
+        {
+            setDevice();
+        }
+
+        private void usbDevices_DeviceAttached(object sender, EventArgs e)
+        {
+            setDevice();
+        }
+
+        private void GetRegisterWriteCMD(uint offset, uint value)
+        {
+            int i = 0;
+            uint tempValue;
+
+            outData[i++] = 0xA5;
+            outData[i++] = 0x5A;
+            outData[i++] = 0x60;
+            outData[i++] = 0;
+
+            tempValue = offset;
+            outData[i++] = (byte)(tempValue & 0xFF);
+            outData[i++] = (byte)((tempValue >> 8) & 0xFF);
+            outData[i++] = (byte)((tempValue >> 16) & 0xFF);
+            outData[i++] = (byte)((tempValue >> 24) & 0xFF);
+
+            tempValue = value;
+            outData[i++] = (byte)(tempValue & 0xFF);
+            outData[i++] = (byte)((tempValue >> 8) & 0xFF);
+            outData[i++] = (byte)((tempValue >> 16) & 0xFF);
+            outData[i++] = (byte)((tempValue >> 24) & 0xFF);
+
+            outData[i++] = 0x55;
+            outData[i++] = 0x55;
+            outCount = i;
+        }
+
+        private bool RegisterWrite(uint offset, uint value)
+        {           
+            outCount = 0;
+            inCount = 0;
+
+            GetRegisterWriteCMD(offset, value);
+
+            int len = (int)outCount;
+            if (false ==outEndpoint.XferData(ref outData, ref len))
+                return false;
+
+            return true;
+        }
+
+        private void GetRegisterReadCMD(uint offset)
+        {
+            int i = 0;
+            uint tempValue;
+
+            outData[i++] = 0xA5;
+            outData[i++] = 0x5A;
+            outData[i++] = 0x61;
+            outData[i++] = 1;
+
+            tempValue = offset;
+            outData[i++] = (byte)(tempValue & 0xFF);
+            outData[i++] = (byte)((tempValue >> 8) & 0xFF);
+            outData[i++] = (byte)((tempValue >> 16) & 0xFF);
+            outData[i++] = (byte)((tempValue >> 24) & 0xFF);
+
+            tempValue = 0;
+            outData[i++] = (byte)(tempValue & 0xFF);
+            outData[i++] = (byte)((tempValue >> 8) & 0xFF);
+            outData[i++] = (byte)((tempValue >> 16) & 0xFF);
+            outData[i++] = (byte)((tempValue >> 24) & 0xFF);
+
+            outData[i++] = 0x55;
+            outData[i++] = 0x55;
+            outCount = i;
+        }
+
+        private bool DecodeReadData(out uint value)
+        {
+            int i;
+
+            value = 0;
+            i = 0;
+
+            if (0xA5 != inData[i++])
+                return false;
+
+            if (0x5A != inData[i++])
+                return false;
+
+            if (0xD1 != inData[i++])
+                return false;
+
+            if (1 != inData[i++])
+                return false;
+
+            uint temp = inData[i++];
+            temp += (uint)(inData[i++] << 8);
+            temp += (uint)(inData[i++] << 16);
+            temp += (uint)(inData[i++] << 24);
+
+            value = temp;
+
+            if (0x55 != inData[i++])
+                return false;
+
+            if (0x55 != inData[i++])
+                return false;
+
+            return true;
+        }
+
+        private bool RegisterRead(uint offset, out uint value)
+        {
+            int retValue = 0;
+
+            outCount = 0;
+            inCount = 0;
+
+            GetRegisterReadCMD(offset);
+
+            retValue = (int)outCount;
+            if (false == outEndpoint.XferData(ref outData, ref retValue))
+            {
+                value = 0;
+                return false;
+            }
+
+            inEndpoint.TimeOut = 2000;
+
+            if (false == inEndpoint.XferData(ref inData, ref retValue))
+            {
+                value = 0;
+                return false;
+            }
+
+            if (false == DecodeReadData(out value))
+            {
+                value = 0;
+                return false;
+            }
+
+            return true;
+        }
+
+        public void Board_Initial()
+        {
+            usbDevices = new USBDeviceList(CyConst.DEVICES_CYUSB);
+
+            usbDevices.DeviceAttached += new EventHandler(usbDevices_DeviceAttached);
+            usbDevices.DeviceRemoved += new EventHandler(usbDevices_DeviceRemoved);
+
+            setDevice();
+        }
+
+        public void Board_Uninitial()
+        {
+            if (usbDevices != null)
+                usbDevices.Dispose();
+        }
+
+        public bool CalIO_Set(IO_Relay IO, bool OpFlag)
+        {
+            switch (IO)
+            {
+                case IO_Relay._IO_Relay_DPS_1:
+                    if (OpFlag == true)
+                        RegisterWrite(0x0030, 0x01);
+                    else
+                        RegisterWrite(0x0034, 0x01);
+                    break;
+                case IO_Relay._IO_Relay_DPS_2:
+                    if (OpFlag == true)
+                        RegisterWrite(0x0030, 0x02);
+                    else
+                        RegisterWrite(0x0034, 0x02);
+                    break;
+                case IO_Relay._IO_Relay_DPS_3:
+                    if (OpFlag == true)
+                        RegisterWrite(0x0030, 0x04);
+                    else
+                        RegisterWrite(0x0034, 0x04);
+                    break;
+                case IO_Relay._IO_Relay_DPS_4:
+                    if (OpFlag == true)
+                        RegisterWrite(0x0030, 0x08);
+                    else
+                        RegisterWrite(0x0034, 0x08);
+                    break;
+                case IO_Relay._IO_Relay_DPS_5:
+                    if (OpFlag == true)
+                        RegisterWrite(0x0030, 0x10);
+                    else
+                        RegisterWrite(0x0034, 0x10);
+                    break;
+                case IO_Relay._IO_Relay_DPS_6:
+                    if (OpFlag == true)
+                        RegisterWrite(0x0030, 0x20);
+                    else
+                        RegisterWrite(0x0034, 0x20);
+                    break;
+                case IO_Relay._IO_Relay_DPS_7:
+                    if (OpFlag == true)
+                        RegisterWrite(0x0030, 0x40);
+                    else
+                        RegisterWrite(0x0034, 0x40);
+                    break;
+                case IO_Relay._IO_Relay_DPS_8:
+                    if (OpFlag == true)
+                        RegisterWrite(0x0030, 0x80);
+                    else
+                        RegisterWrite(0x0034, 0x80);
+                    break;
+                case IO_Relay._IO_Relay_0P5R:
+                    if (OpFlag == true)
+                        RegisterWrite(0x0030, 0x10000);
+                    else
+                        RegisterWrite(0x0034, 0x10000);
+                    break;
+                case IO_Relay._IO_Relay_49P9R:
+                    if (OpFlag == true)
+                        RegisterWrite(0x0030, 0x20000);
+                    else
+                        RegisterWrite(0x0034, 0x20000);
+                    break;
+                case IO_Relay._IO_Relay_4P99K:
+                    if (OpFlag == true)
+                        RegisterWrite(0x0030, 0x40000);
+                    else
+                        RegisterWrite(0x0034, 0x40000);
+                    break;
+                case IO_Relay._IO_Relay_49P9K:
+                    if (OpFlag == true)
+                        RegisterWrite(0x0030, 0x80000);
+                    else
+                        RegisterWrite(0x0034, 0x80000);
+                    break;
+                case IO_Relay._IO_Relay_0P5RX4:
+                    if (OpFlag == true)
+                        RegisterWrite(0x0030, 0x100000);
+                    else
+                        RegisterWrite(0x0034, 0x100000);
+                    break;
+                default:
+                    break;
+            }
+
+            return true;
+        }
+
+        public int CalIO_Get(IO_Relay IO)
+        {
+            uint value = 0;            
+
+            if (false == RegisterRead(0x0038, out value))
+            {
+                Console.WriteLine("Read register fail");
+                return -1;
+            }
+
+            switch (IO)
+            {
+                case IO_Relay._IO_Relay_DPS_1:
+                    value &= 0x01;
+                    break;
+                case IO_Relay._IO_Relay_DPS_2:
+                    value &= 0x02;
+                    break;
+                case IO_Relay._IO_Relay_DPS_3:
+                    value &= 0x04;
+                    break;
+                case IO_Relay._IO_Relay_DPS_4:
+                    value &= 0x08;
+                    break;
+                case IO_Relay._IO_Relay_DPS_5:
+                    value &= 0x10;
+                    break;
+                case IO_Relay._IO_Relay_DPS_6:
+                    value &= 0x20;
+                    break;
+                case IO_Relay._IO_Relay_DPS_7:
+                    value &= 0x40;
+                    break;
+                case IO_Relay._IO_Relay_DPS_8:
+                    value &= 0x80;
+                    break;
+                case IO_Relay._IO_Relay_0P5R:
+                    value &= 0x10000;
+                    break;
+                case IO_Relay._IO_Relay_49P9R:
+                    value &= 0x20000;
+                    break;
+                case IO_Relay._IO_Relay_4P99K:
+                    value &= 0x40000;
+                    break;
+                case IO_Relay._IO_Relay_49P9K:
+                    value &= 0x80000;
+                    break;
+                case IO_Relay._IO_Relay_0P5RX4:
+                    value &= 0x100000;
+                    break;
+                default:
+                    break;
+            }
+
+            return (int)value;
+        }
+    }
+}
