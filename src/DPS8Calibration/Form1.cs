@@ -812,91 +812,93 @@ namespace DPS8Calibration
 
         public bool CalIO_Set(IO_Relay IO, bool OpFlag)
         {
+            bool result = true;
+
             switch (IO)
             {
                 case IO_Relay._IO_Relay_DPS_1:
                     if (OpFlag == true)
-                        RegisterWrite(0x0030, 0x01);
+                        result = RegisterWrite(0x0030, 0x01);
                     else
-                        RegisterWrite(0x0034, 0x01);
+                        result = RegisterWrite(0x0034, 0x01);
                     break;
                 case IO_Relay._IO_Relay_DPS_2:
                     if (OpFlag == true)
-                        RegisterWrite(0x0030, 0x02);
+                        result = RegisterWrite(0x0030, 0x02);
                     else
-                        RegisterWrite(0x0034, 0x02);
+                        result = RegisterWrite(0x0034, 0x02);
                     break;
                 case IO_Relay._IO_Relay_DPS_3:
                     if (OpFlag == true)
-                        RegisterWrite(0x0030, 0x04);
+                        result = RegisterWrite(0x0030, 0x04);
                     else
-                        RegisterWrite(0x0034, 0x04);
+                        result = RegisterWrite(0x0034, 0x04);
                     break;
                 case IO_Relay._IO_Relay_DPS_4:
                     if (OpFlag == true)
-                        RegisterWrite(0x0030, 0x08);
+                        result = RegisterWrite(0x0030, 0x08);
                     else
-                        RegisterWrite(0x0034, 0x08);
+                        result = RegisterWrite(0x0034, 0x08);
                     break;
                 case IO_Relay._IO_Relay_DPS_5:
                     if (OpFlag == true)
-                        RegisterWrite(0x0030, 0x10);
+                        result = RegisterWrite(0x0030, 0x10);
                     else
-                        RegisterWrite(0x0034, 0x10);
+                        result = RegisterWrite(0x0034, 0x10);
                     break;
                 case IO_Relay._IO_Relay_DPS_6:
                     if (OpFlag == true)
-                        RegisterWrite(0x0030, 0x20);
+                        result = RegisterWrite(0x0030, 0x20);
                     else
-                        RegisterWrite(0x0034, 0x20);
+                        result = RegisterWrite(0x0034, 0x20);
                     break;
                 case IO_Relay._IO_Relay_DPS_7:
                     if (OpFlag == true)
-                        RegisterWrite(0x0030, 0x40);
+                        result = RegisterWrite(0x0030, 0x40);
                     else
-                        RegisterWrite(0x0034, 0x40);
+                        result = RegisterWrite(0x0034, 0x40);
                     break;
                 case IO_Relay._IO_Relay_DPS_8:
                     if (OpFlag == true)
-                        RegisterWrite(0x0030, 0x80);
+                        result = RegisterWrite(0x0030, 0x80);
                     else
-                        RegisterWrite(0x0034, 0x80);
+                        result = RegisterWrite(0x0034, 0x80);
                     break;
                 case IO_Relay._IO_Relay_0P5R:
                     if (OpFlag == true)
-                        RegisterWrite(0x0030, 0x10000);
+                        result = RegisterWrite(0x0030, 0x10000);
                     else
-                        RegisterWrite(0x0034, 0x10000);
+                        result = RegisterWrite(0x0034, 0x10000);
                     break;
                 case IO_Relay._IO_Relay_49P9R:
                     if (OpFlag == true)
-                        RegisterWrite(0x0030, 0x20000);
+                        result = RegisterWrite(0x0030, 0x20000);
                     else
-                        RegisterWrite(0x0034, 0x20000);
+                        result = RegisterWrite(0x0034, 0x20000);
                     break;
                 case IO_Relay._IO_Relay_4P99K:
                     if (OpFlag == true)
-                        RegisterWrite(0x0030, 0x40000);
+                        result = RegisterWrite(0x0030, 0x40000);
                     else
-                        RegisterWrite(0x0034, 0x40000);
+                        result = RegisterWrite(0x0034, 0x40000);
                     break;
                 case IO_Relay._IO_Relay_49P9K:
                     if (OpFlag == true)
-                        RegisterWrite(0x0030, 0x80000);
+                        result = RegisterWrite(0x0030, 0x80000);
                     else
-                        RegisterWrite(0x0034, 0x80000);
+                        result = RegisterWrite(0x0034, 0x80000);
                     break;
                 case IO_Relay._IO_Relay_0P5RX4:
                     if (OpFlag == true)
-                        RegisterWrite(0x0030, 0x100000);
+                        result = RegisterWrite(0x0030, 0x100000);
                     else
-                        RegisterWrite(0x0034, 0x100000);
+                        result = RegisterWrite(0x0034, 0x100000);
                     break;
                 default:
                     break;
             }
 
-            return true;
+            return result;
         }
 
         public int CalIO_Get(IO_Relay IO)

@@ -102,6 +102,15 @@ namespace DPS8Calibration.Tests
             Assert.Equal("On", button.Text);
             Assert.Equal(Color.Black, button.ForeColor);
             Assert.Equal(0, form.CalIO_Get(relay));
+
+            // A click whose transfer fails, as when the board goes before its removal is seen.
+            File.Delete(board);
+            PumpUntil(() => form.Text == "DPS8 Calibration - no board");
+            Find<GroupBox>("gbxRelayCtrl").Enabled = true;
+            button.PerformClick();
+            Assert.Equal("On", button.Text);
+            Assert.Equal(Color.Black, button.ForeColor);
+            Assert.False(form.CalIO_Set(relay, false));
         }
 
         [Fact]
