@@ -439,7 +439,7 @@ namespace DPS8Calibration
 
             uint value;
 
-            if (false == RegisterRead(0x0038, out value))
+            if (false == RegisterRead(RegisterMap.REGA_EXIO_0_RDATA, out value))
             {
                 Console.WriteLine("Read current relay status fail");
                 btn.Enabled = true;
@@ -448,7 +448,7 @@ namespace DPS8Calibration
 
             lblText.Text = "EXIO_0 = 0x" + value.ToString("x");
 
-            if (0 == (value & 0x01))
+            if (0 == (value & Constants.MASK_DPS1_ENA))
             {
                 btnDPS_01_Switch.ForeColor = Color.Black;
                 btnDPS_01_Switch.Text = "On";
@@ -459,7 +459,7 @@ namespace DPS8Calibration
                 btnDPS_01_Switch.Text = "Off";
             }
 
-            if (0 == (value & 0x02))
+            if (0 == (value & Constants.MASK_DPS2_ENA))
             {
                 btnDPS_02_Switch.ForeColor = Color.Black;
                 btnDPS_02_Switch.Text = "On";
@@ -470,7 +470,7 @@ namespace DPS8Calibration
                 btnDPS_02_Switch.Text = "Off";
             }
 
-            if (0 == (value & 0x04))
+            if (0 == (value & Constants.MASK_DPS3_ENA))
             {
                 btnDPS_03_Switch.ForeColor = Color.Black;
                 btnDPS_03_Switch.Text = "On";
@@ -481,7 +481,7 @@ namespace DPS8Calibration
                 btnDPS_03_Switch.Text = "Off";
             }
 
-            if (0 == (value & 0x08))
+            if (0 == (value & Constants.MASK_DPS4_ENA))
             {
                 btnDPS_04_Switch.ForeColor = Color.Black;
                 btnDPS_04_Switch.Text = "On";
@@ -492,7 +492,7 @@ namespace DPS8Calibration
                 btnDPS_04_Switch.Text = "Off";
             }
 
-            if (0 == (value & 0x10))
+            if (0 == (value & Constants.MASK_DPS5_ENA))
             {
                 btnDPS_05_Switch.ForeColor = Color.Black;
                 btnDPS_05_Switch.Text = "On";
@@ -503,7 +503,7 @@ namespace DPS8Calibration
                 btnDPS_05_Switch.Text = "Off";
             }
 
-            if (0 == (value & 0x20))
+            if (0 == (value & Constants.MASK_DPS6_ENA))
             {
                 btnDPS_06_Switch.ForeColor = Color.Black;
                 btnDPS_06_Switch.Text = "On";
@@ -514,7 +514,7 @@ namespace DPS8Calibration
                 btnDPS_06_Switch.Text = "Off";
             }
 
-            if (0 == (value & 0x40))
+            if (0 == (value & Constants.MASK_DPS7_ENA))
             {
                 btnDPS_07_Switch.ForeColor = Color.Black;
                 btnDPS_07_Switch.Text = "On";
@@ -525,7 +525,7 @@ namespace DPS8Calibration
                 btnDPS_07_Switch.Text = "Off";
             }
 
-            if (0 == (value & 0x80))
+            if (0 == (value & Constants.MASK_DPS8_ENA))
             {
                 btnDPS_08_Switch.ForeColor = Color.Black;
                 btnDPS_08_Switch.Text = "On";
@@ -536,7 +536,7 @@ namespace DPS8Calibration
                 btnDPS_08_Switch.Text = "Off";
             }
 
-            if (0 == (value & 0x10000))
+            if (0 == (value & Constants.MASK_0P5R_ENA))
             {
                 btnRes_0P5R_Switch.ForeColor = Color.Black;
                 btnRes_0P5R_Switch.Text = "On";
@@ -547,7 +547,7 @@ namespace DPS8Calibration
                 btnRes_0P5R_Switch.Text = "Off";
             }
 
-            if (0 == (value & 0x20000))
+            if (0 == (value & Constants.MASK_49P9R_ENA))
             {
                 btnRes_49P9R_Switch.ForeColor = Color.Black;
                 btnRes_49P9R_Switch.Text = "On";
@@ -558,7 +558,7 @@ namespace DPS8Calibration
                 btnRes_49P9R_Switch.Text = "Off";
             }
 
-            if (0 == (value & 0x40000))
+            if (0 == (value & Constants.MASK_4P99K_ENA))
             {
                 btnRes_4P99K_Switch.ForeColor = Color.Black;
                 btnRes_4P99K_Switch.Text = "On";
@@ -569,7 +569,7 @@ namespace DPS8Calibration
                 btnRes_4P99K_Switch.Text = "Off";
             }
 
-            if (0 == (value & 0x80000))
+            if (0 == (value & Constants.MASK_49P9K_ENA))
             {
                 btnRes_49P9K_Switch.ForeColor = Color.Black;
                 btnRes_49P9K_Switch.Text = "On";
@@ -580,7 +580,7 @@ namespace DPS8Calibration
                 btnRes_49P9K_Switch.Text = "Off";
             }
 
-            if (0 == (value & 0x100000))
+            if (0 == (value & Constants.MASK_0P5RX4_ENA))
             {
                 btnRes_0P5RX4_Switch.ForeColor = Color.Black;
                 btnRes_0P5RX4_Switch.Text = "On";
@@ -601,7 +601,7 @@ namespace DPS8Calibration
 
             uint value;
 
-            if (false == RegisterRead(0x0000, out value))
+            if (false == RegisterRead(RegisterMap.REGA_FPGA_BUILD_DATE, out value))
             {
                 Console.WriteLine("Read board build date fail");
             }
@@ -610,7 +610,7 @@ namespace DPS8Calibration
                 tbxBuildDate.Text = value.ToString("x");
             }
 
-            if (false == RegisterRead(0x0004, out value))
+            if (false == RegisterRead(RegisterMap.REGA_FPGA_VERSION, out value))
             {
                 Console.WriteLine("Read board version fail");
             }
@@ -624,7 +624,7 @@ namespace DPS8Calibration
         
         private void setDevice()
         {
-            loopDevice = usbDevices[0x04B4, 0x8004] as CyUSBDevice;
+            loopDevice = usbDevices[Constants.USB_VID, Constants.USB_PID] as CyUSBDevice;
 
             gbxBoardInformation.Enabled = ((loopDevice != null) ? true : false);
             gbxRelayCtrl.Enabled = ((loopDevice != null) ? true : false);
@@ -665,7 +665,7 @@ namespace DPS8Calibration
 
             outData[i++] = 0xA5;
             outData[i++] = 0x5A;
-            outData[i++] = 0x60;
+            outData[i++] = Constants.CMD_WR;
             outData[i++] = 0;
 
             tempValue = offset;
@@ -706,7 +706,7 @@ namespace DPS8Calibration
 
             outData[i++] = 0xA5;
             outData[i++] = 0x5A;
-            outData[i++] = 0x61;
+            outData[i++] = Constants.CMD_RD;
             outData[i++] = 1;
 
             tempValue = offset;
@@ -739,7 +739,7 @@ namespace DPS8Calibration
             if (0x5A != inData[i++])
                 return false;
 
-            if (0xD1 != inData[i++])
+            if (Constants.CMD_RD_ACK != inData[i++])
                 return false;
 
             if (1 != inData[i++])
@@ -818,81 +818,81 @@ namespace DPS8Calibration
             {
                 case IO_Relay._IO_Relay_DPS_1:
                     if (OpFlag == true)
-                        result = RegisterWrite(0x0030, 0x01);
+                        result = RegisterWrite(RegisterMap.REGA_EXIO_0_SET, Constants.MASK_DPS1_ENA);
                     else
-                        result = RegisterWrite(0x0034, 0x01);
+                        result = RegisterWrite(RegisterMap.REGA_EXIO_0_CLR, Constants.MASK_DPS1_ENA);
                     break;
                 case IO_Relay._IO_Relay_DPS_2:
                     if (OpFlag == true)
-                        result = RegisterWrite(0x0030, 0x02);
+                        result = RegisterWrite(RegisterMap.REGA_EXIO_0_SET, Constants.MASK_DPS2_ENA);
                     else
-                        result = RegisterWrite(0x0034, 0x02);
+                        result = RegisterWrite(RegisterMap.REGA_EXIO_0_CLR, Constants.MASK_DPS2_ENA);
                     break;
                 case IO_Relay._IO_Relay_DPS_3:
                     if (OpFlag == true)
-                        result = RegisterWrite(0x0030, 0x04);
+                        result = RegisterWrite(RegisterMap.REGA_EXIO_0_SET, Constants.MASK_DPS3_ENA);
                     else
-                        result = RegisterWrite(0x0034, 0x04);
+                        result = RegisterWrite(RegisterMap.REGA_EXIO_0_CLR, Constants.MASK_DPS3_ENA);
                     break;
                 case IO_Relay._IO_Relay_DPS_4:
                     if (OpFlag == true)
-                        result = RegisterWrite(0x0030, 0x08);
+                        result = RegisterWrite(RegisterMap.REGA_EXIO_0_SET, Constants.MASK_DPS4_ENA);
                     else
-                        result = RegisterWrite(0x0034, 0x08);
+                        result = RegisterWrite(RegisterMap.REGA_EXIO_0_CLR, Constants.MASK_DPS4_ENA);
                     break;
                 case IO_Relay._IO_Relay_DPS_5:
                     if (OpFlag == true)
-                        result = RegisterWrite(0x0030, 0x10);
+                        result = RegisterWrite(RegisterMap.REGA_EXIO_0_SET, Constants.MASK_DPS5_ENA);
                     else
-                        result = RegisterWrite(0x0034, 0x10);
+                        result = RegisterWrite(RegisterMap.REGA_EXIO_0_CLR, Constants.MASK_DPS5_ENA);
                     break;
                 case IO_Relay._IO_Relay_DPS_6:
                     if (OpFlag == true)
-                        result = RegisterWrite(0x0030, 0x20);
+                        result = RegisterWrite(RegisterMap.REGA_EXIO_0_SET, Constants.MASK_DPS6_ENA);
                     else
-                        result = RegisterWrite(0x0034, 0x20);
+                        result = RegisterWrite(RegisterMap.REGA_EXIO_0_CLR, Constants.MASK_DPS6_ENA);
                     break;
                 case IO_Relay._IO_Relay_DPS_7:
                     if (OpFlag == true)
-                        result = RegisterWrite(0x0030, 0x40);
+                        result = RegisterWrite(RegisterMap.REGA_EXIO_0_SET, Constants.MASK_DPS7_ENA);
                     else
-                        result = RegisterWrite(0x0034, 0x40);
+                        result = RegisterWrite(RegisterMap.REGA_EXIO_0_CLR, Constants.MASK_DPS7_ENA);
                     break;
                 case IO_Relay._IO_Relay_DPS_8:
                     if (OpFlag == true)
-                        result = RegisterWrite(0x0030, 0x80);
+                        result = RegisterWrite(RegisterMap.REGA_EXIO_0_SET, Constants.MASK_DPS8_ENA);
                     else
-                        result = RegisterWrite(0x0034, 0x80);
+                        result = RegisterWrite(RegisterMap.REGA_EXIO_0_CLR, Constants.MASK_DPS8_ENA);
                     break;
                 case IO_Relay._IO_Relay_0P5R:
                     if (OpFlag == true)
-                        result = RegisterWrite(0x0030, 0x10000);
+                        result = RegisterWrite(RegisterMap.REGA_EXIO_0_SET, Constants.MASK_0P5R_ENA);
                     else
-                        result = RegisterWrite(0x0034, 0x10000);
+                        result = RegisterWrite(RegisterMap.REGA_EXIO_0_CLR, Constants.MASK_0P5R_ENA);
                     break;
                 case IO_Relay._IO_Relay_49P9R:
                     if (OpFlag == true)
-                        result = RegisterWrite(0x0030, 0x20000);
+                        result = RegisterWrite(RegisterMap.REGA_EXIO_0_SET, Constants.MASK_49P9R_ENA);
                     else
-                        result = RegisterWrite(0x0034, 0x20000);
+                        result = RegisterWrite(RegisterMap.REGA_EXIO_0_CLR, Constants.MASK_49P9R_ENA);
                     break;
                 case IO_Relay._IO_Relay_4P99K:
                     if (OpFlag == true)
-                        result = RegisterWrite(0x0030, 0x40000);
+                        result = RegisterWrite(RegisterMap.REGA_EXIO_0_SET, Constants.MASK_4P99K_ENA);
                     else
-                        result = RegisterWrite(0x0034, 0x40000);
+                        result = RegisterWrite(RegisterMap.REGA_EXIO_0_CLR, Constants.MASK_4P99K_ENA);
                     break;
                 case IO_Relay._IO_Relay_49P9K:
                     if (OpFlag == true)
-                        result = RegisterWrite(0x0030, 0x80000);
+                        result = RegisterWrite(RegisterMap.REGA_EXIO_0_SET, Constants.MASK_49P9K_ENA);
                     else
-                        result = RegisterWrite(0x0034, 0x80000);
+                        result = RegisterWrite(RegisterMap.REGA_EXIO_0_CLR, Constants.MASK_49P9K_ENA);
                     break;
                 case IO_Relay._IO_Relay_0P5RX4:
                     if (OpFlag == true)
-                        result = RegisterWrite(0x0030, 0x100000);
+                        result = RegisterWrite(RegisterMap.REGA_EXIO_0_SET, Constants.MASK_0P5RX4_ENA);
                     else
-                        result = RegisterWrite(0x0034, 0x100000);
+                        result = RegisterWrite(RegisterMap.REGA_EXIO_0_CLR, Constants.MASK_0P5RX4_ENA);
                     break;
                 default:
                     break;
@@ -905,7 +905,7 @@ namespace DPS8Calibration
         {
             uint value = 0;            
 
-            if (false == RegisterRead(0x0038, out value))
+            if (false == RegisterRead(RegisterMap.REGA_EXIO_0_RDATA, out value))
             {
                 Console.WriteLine("Read register fail");
                 return -1;
@@ -914,43 +914,43 @@ namespace DPS8Calibration
             switch (IO)
             {
                 case IO_Relay._IO_Relay_DPS_1:
-                    value &= 0x01;
+                    value &= Constants.MASK_DPS1_ENA;
                     break;
                 case IO_Relay._IO_Relay_DPS_2:
-                    value &= 0x02;
+                    value &= Constants.MASK_DPS2_ENA;
                     break;
                 case IO_Relay._IO_Relay_DPS_3:
-                    value &= 0x04;
+                    value &= Constants.MASK_DPS3_ENA;
                     break;
                 case IO_Relay._IO_Relay_DPS_4:
-                    value &= 0x08;
+                    value &= Constants.MASK_DPS4_ENA;
                     break;
                 case IO_Relay._IO_Relay_DPS_5:
-                    value &= 0x10;
+                    value &= Constants.MASK_DPS5_ENA;
                     break;
                 case IO_Relay._IO_Relay_DPS_6:
-                    value &= 0x20;
+                    value &= Constants.MASK_DPS6_ENA;
                     break;
                 case IO_Relay._IO_Relay_DPS_7:
-                    value &= 0x40;
+                    value &= Constants.MASK_DPS7_ENA;
                     break;
                 case IO_Relay._IO_Relay_DPS_8:
-                    value &= 0x80;
+                    value &= Constants.MASK_DPS8_ENA;
                     break;
                 case IO_Relay._IO_Relay_0P5R:
-                    value &= 0x10000;
+                    value &= Constants.MASK_0P5R_ENA;
                     break;
                 case IO_Relay._IO_Relay_49P9R:
-                    value &= 0x20000;
+                    value &= Constants.MASK_49P9R_ENA;
                     break;
                 case IO_Relay._IO_Relay_4P99K:
-                    value &= 0x40000;
+                    value &= Constants.MASK_4P99K_ENA;
                     break;
                 case IO_Relay._IO_Relay_49P9K:
-                    value &= 0x80000;
+                    value &= Constants.MASK_49P9K_ENA;
                     break;
                 case IO_Relay._IO_Relay_0P5RX4:
-                    value &= 0x100000;
+                    value &= Constants.MASK_0P5RX4_ENA;
                     break;
                 default:
                     break;
