@@ -9,7 +9,7 @@ namespace DPS8Calibration
 {
     public partial class frmMain : System.Windows.Forms.Form
     {
-        CyUSBDevice loopDevice;
+        CyUSBDevice boardDevice;
         USBDeviceList usbDevices;
         CyBulkEndPoint inEndpoint, outEndpoint;
         byte[] outData = new byte[XFERSIZE], inData = new byte[XFERSIZE];
@@ -624,21 +624,21 @@ namespace DPS8Calibration
         
         private void setDevice()
         {
-            loopDevice = usbDevices[Constants.USB_VID, Constants.USB_PID] as CyUSBDevice;
+            boardDevice = usbDevices[Constants.USB_VID, Constants.USB_PID] as CyUSBDevice;
 
-            gbxBoardInformation.Enabled = ((loopDevice != null) ? true : false);
-            gbxRelayCtrl.Enabled = ((loopDevice != null) ? true : false);
+            gbxBoardInformation.Enabled = (boardDevice != null);
+            gbxRelayCtrl.Enabled = (boardDevice != null);
 
-            if (loopDevice != null)
-                this.Text = loopDevice.FriendlyName;
+            if (boardDevice != null)
+                this.Text = boardDevice.FriendlyName;
             else
                 this.Text = "DPS8 Calibration - no board";
 
-            if (loopDevice != null)
+            if (boardDevice != null)
             {
                 // For accessing the end points directly 
-                outEndpoint = loopDevice.EndPointOf(0x02) as CyBulkEndPoint;
-                inEndpoint = loopDevice.EndPointOf(0x86) as CyBulkEndPoint;
+                outEndpoint = boardDevice.EndPointOf(0x02) as CyBulkEndPoint;
+                inEndpoint = boardDevice.EndPointOf(0x86) as CyBulkEndPoint;
 
                 if (outEndpoint != null)
                     outEndpoint.TimeOut = 1000;
@@ -763,15 +763,15 @@ namespace DPS8Calibration
 
         private bool RegisterRead(uint offset, out uint value)
         {
-            int retValue = 0;
+            int len = 0;
 
             outCount = 0;
             inCount = 0;
 
             GetRegisterReadCMD(offset);
 
-            retValue = (int)outCount;
-            if (false == outEndpoint.XferData(ref outData, ref retValue))
+            len = (int)outCount;
+            if (false == outEndpoint.XferData(ref outData, ref len))
             {
                 value = 0;
                 return false;
@@ -779,7 +779,7 @@ namespace DPS8Calibration
 
             inEndpoint.TimeOut = 2000;
 
-            if (false == inEndpoint.XferData(ref inData, ref retValue))
+            if (false == inEndpoint.XferData(ref inData, ref len))
             {
                 value = 0;
                 return false;
