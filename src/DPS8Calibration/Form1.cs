@@ -661,24 +661,21 @@ namespace DPS8Calibration
         private void GetRegisterWriteCMD(uint offset, uint value)
         {
             int i = 0;
-            uint tempValue;
 
             outData[i++] = 0xA5;
             outData[i++] = 0x5A;
             outData[i++] = Constants.CMD_WR;
             outData[i++] = 0;
 
-            tempValue = offset;
-            outData[i++] = (byte)(tempValue & 0xFF);
-            outData[i++] = (byte)((tempValue >> 8) & 0xFF);
-            outData[i++] = (byte)((tempValue >> 16) & 0xFF);
-            outData[i++] = (byte)((tempValue >> 24) & 0xFF);
+            outData[i++] = (byte)(offset & 0xFF);
+            outData[i++] = (byte)((offset >> 8) & 0xFF);
+            outData[i++] = (byte)((offset >> 16) & 0xFF);
+            outData[i++] = (byte)((offset >> 24) & 0xFF);
 
-            tempValue = value;
-            outData[i++] = (byte)(tempValue & 0xFF);
-            outData[i++] = (byte)((tempValue >> 8) & 0xFF);
-            outData[i++] = (byte)((tempValue >> 16) & 0xFF);
-            outData[i++] = (byte)((tempValue >> 24) & 0xFF);
+            outData[i++] = (byte)(value & 0xFF);
+            outData[i++] = (byte)((value >> 8) & 0xFF);
+            outData[i++] = (byte)((value >> 16) & 0xFF);
+            outData[i++] = (byte)((value >> 24) & 0xFF);
 
             outData[i++] = 0x55;
             outData[i++] = 0x55;
@@ -702,24 +699,21 @@ namespace DPS8Calibration
         private void GetRegisterReadCMD(uint offset)
         {
             int i = 0;
-            uint tempValue;
 
             outData[i++] = 0xA5;
             outData[i++] = 0x5A;
             outData[i++] = Constants.CMD_RD;
             outData[i++] = 1;
 
-            tempValue = offset;
-            outData[i++] = (byte)(tempValue & 0xFF);
-            outData[i++] = (byte)((tempValue >> 8) & 0xFF);
-            outData[i++] = (byte)((tempValue >> 16) & 0xFF);
-            outData[i++] = (byte)((tempValue >> 24) & 0xFF);
+            outData[i++] = (byte)(offset & 0xFF);
+            outData[i++] = (byte)((offset >> 8) & 0xFF);
+            outData[i++] = (byte)((offset >> 16) & 0xFF);
+            outData[i++] = (byte)((offset >> 24) & 0xFF);
 
-            tempValue = 0;
-            outData[i++] = (byte)(tempValue & 0xFF);
-            outData[i++] = (byte)((tempValue >> 8) & 0xFF);
-            outData[i++] = (byte)((tempValue >> 16) & 0xFF);
-            outData[i++] = (byte)((tempValue >> 24) & 0xFF);
+            outData[i++] = 0;
+            outData[i++] = 0;
+            outData[i++] = 0;
+            outData[i++] = 0;
 
             outData[i++] = 0x55;
             outData[i++] = 0x55;
@@ -745,12 +739,10 @@ namespace DPS8Calibration
             if (1 != inData[i++])
                 return false;
 
-            uint temp = inData[i++];
-            temp += (uint)(inData[i++] << 8);
-            temp += (uint)(inData[i++] << 16);
-            temp += (uint)(inData[i++] << 24);
-
-            value = temp;
+            value = inData[i++];
+            value += (uint)(inData[i++] << 8);
+            value += (uint)(inData[i++] << 16);
+            value += (uint)(inData[i++] << 24);
 
             if (0x55 != inData[i++])
                 return false;
